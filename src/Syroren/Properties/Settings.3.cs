@@ -1,0 +1,62 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Configuration;
+namespace Syroren.Properties
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+	internal sealed partial class Settings : ApplicationSettingsBase
+	{
+		public static Settings GetDefault()
+		{
+			return Settings.defaultInstance;
+		}
+
+		private static unsafe void InitDefaultAccessorTable()
+		{
+			Settings.defaultAccessorTable = new IntPtr[] { (IntPtr)(delegate* <Settings>)(&Settings.GetDefault) };
+		}
+
+		private static unsafe void InitUpgradeTable()
+		{
+			Settings.upgradeTable = new IntPtr[] { (IntPtr)(delegate* <ApplicationSettingsBase, void>)(&Settings.GetKeyAlgorithmLogicalGetData) };
+		}
+
+		public static void InitializeUpgradeTable()
+		{
+			Settings.InitUpgradeTable();
+		}
+
+		public static void InitializeDefaultAccessorTable()
+		{
+			Settings.InitDefaultAccessorTable();
+		}
+
+		public static Settings CreateInstance()
+		{
+			return new Settings();
+		}
+
+		public static SettingsBase Synchronize(SettingsBase b)
+		{
+			return SettingsBase.Synchronized(b);
+		}
+
+		private static unsafe void InitFactoryTable()
+		{
+			IntPtr[] array = new IntPtr[4];
+			array[0] = (IntPtr)(delegate* <void>)(&Settings.InitializeUpgradeTable);
+			array[1] = (IntPtr)(delegate* <void>)(&Settings.InitializeDefaultAccessorTable);
+			array[2] = (IntPtr)(delegate* <Settings>)(&Settings.CreateInstance);
+			array[3] = (IntPtr)(delegate* <SettingsBase, SettingsBase>)(&Settings.Synchronize);
+			Settings.factoryTable = array;
+		}
+
+		private static Settings defaultInstance;
+
+		private static IntPtr[] defaultAccessorTable;
+
+		private static IntPtr[] upgradeTable;
+
+		private static IntPtr[] factoryTable;
+	}
+}
