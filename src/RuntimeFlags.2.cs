@@ -1,4 +1,4 @@
-public class RuntimeFlags {
+public partial class RuntimeFlags {
     /// <summary>
     /// One value shared process-wide, false until something sets it.
     /// </summary>

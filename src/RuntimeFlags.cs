@@ -1,4 +1,4 @@
-public class RuntimeFlags
+public partial class RuntimeFlags
 {
     /// <summary>
     /// One value shared across the process, false until something sets it.

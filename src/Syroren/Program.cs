@@ -15,6 +15,19 @@ namespace Syroren
             InitializeMethodTable();
         }
 
+        /// <summary>
+        /// Runs the startup steps from methodTable in slot order, each through the pointer type
+        /// it was stored with; returns once the main form closes.
+        /// </summary>
+        [STAThread]
+        static unsafe void Main()
+        {
+            ((delegate*<void>)methodTable[0])();
+            ((delegate*<bool, void>)methodTable[1])(false);
+            Syroren.Form1 mainForm = ((delegate*<Syroren.Form1>)methodTable[2])();
+            ((delegate*<Form, void>)methodTable[3])(mainForm);
+        }
+
         public static void EnableVisualStyles()
         {
             Application.EnableVisualStyles();
