@@ -43,12 +43,11 @@ namespace Syroren.Properties
 
 		private static unsafe void InitFactoryTable()
 		{
-			IntPtr[] array = new IntPtr[4];
-			array[0] = (IntPtr)(delegate* <void>)(&Settings.InitializeUpgradeTable);
-			array[1] = (IntPtr)(delegate* <void>)(&Settings.InitializeDefaultAccessorTable);
-			array[2] = (IntPtr)(delegate* <Settings>)(&Settings.CreateInstance);
-			array[3] = (IntPtr)(delegate* <SettingsBase, SettingsBase>)(&Settings.Synchronize);
-			Settings.factoryTable = array;
+			Settings.factoryTable = new IntPtr[4];
+			Settings.factoryTable[0] = (IntPtr)(delegate* <void>)(&Settings.InitializeUpgradeTable);
+			Settings.factoryTable[1] = (IntPtr)(delegate* <void>)(&Settings.InitializeDefaultAccessorTable);
+			Settings.factoryTable[2] = (IntPtr)(delegate* <Settings>)(&Settings.CreateInstance);
+			Settings.factoryTable[3] = (IntPtr)(delegate* <SettingsBase, SettingsBase>)(&Settings.Synchronize);
 		}
 
 		private static Settings defaultInstance;

@@ -31,12 +31,11 @@ namespace Syroren.Startup
 		/// </summary>
 		static unsafe Program()
 		{
-			IntPtr[] array = new IntPtr[4];
-			array[0] = (IntPtr)(delegate* <void>)(&Program.EnableVisualStyles);
-			array[1] = (IntPtr)(delegate* <bool, void>)(&Program.SetCompatibleTextRenderingDefault);
-			array[2] = (IntPtr)(delegate* <Form1>)(&Program.CreateMainForm);
-			array[3] = (IntPtr)(delegate* <System.Windows.Forms.Form, void>)(&Program.RunForm);
-			Program.startupTable = array;
+			Program.startupTable = new IntPtr[4];
+			Program.startupTable[0] = (IntPtr)(delegate* <void>)(&Program.EnableVisualStyles);
+			Program.startupTable[1] = (IntPtr)(delegate* <bool, void>)(&Program.SetCompatibleTextRenderingDefault);
+			Program.startupTable[2] = (IntPtr)(delegate* <Form1>)(&Program.CreateMainForm);
+			Program.startupTable[3] = (IntPtr)(delegate* <System.Windows.Forms.Form, void>)(&Program.RunForm);
 		}
 
 		private static IntPtr[] startupTable;
